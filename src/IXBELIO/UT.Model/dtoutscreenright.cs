@@ -1,0 +1,9 @@
+using System;
+
+namespace UT.Models
+{
+   public  class dtoutscreenright:utscreenright
+    {
+        public Nullable<int> userrightid { get; set; }
+    }
+}

@@ -1,0 +1,46 @@
+namespace UT.Models {
+
+public partial class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource {
+
+    private void PrepareutbusinessobjectAssociationConfigurations(Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<utbusinessobject> configuration) {
+        Telerik.OpenAccess.Metadata.Fluent.FluentDataAccessKindConfigurationExtensions.WithDataAccessKind(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.HasFieldName(configuration.HasAssociation<utdoctypesetup>(x => x.utdoctypesetup), "_utdoctypesetup").WithOpposite(x => x.utbusinessobjects).ToColumn("doctypeid").HasConstraint((x, y) => x.doctypeid == y.doctypeid), Telerik.OpenAccess.DataAccessKind.ReadWrite);
+        Telerik.OpenAccess.Metadata.Fluent.FluentDataAccessKindConfigurationExtensions.WithDataAccessKind(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.HasFieldName(configuration.HasAssociation<utdatalog>(x => x.utdatalogs), "_utdatalogs").WithOpposite(x => x.utbusinessobject).ToColumn("blid").HasConstraint((y, x) => x.blid == y.blid), Telerik.OpenAccess.DataAccessKind.ReadWrite);
+        Telerik.OpenAccess.Metadata.Fluent.FluentDataAccessKindConfigurationExtensions.WithDataAccessKind(Telerik.OpenAccess.Metadata.Fluent.FluentCommonNavigationConfigurationExtensions.IsManaged(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.HasFieldName(configuration.HasAssociation<utnumbersetting>(x => x.utnumbersettings), "_utnumbersettings").WithOpposite(x => x.utbusinessobject).ToColumn("blid").HasConstraint((y, x) => x.blid == y.blid)), Telerik.OpenAccess.DataAccessKind.ReadWrite);
+    }
+
+    private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<utcolor> GetutcolorMappingConfiguration() {
+        Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<utcolor> me = this.GetutcolorClassConfiguration();
+        this.PrepareutcolorPropertyConfigurations(me);
+        return me;
+    }
+
+    private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<utcolor> GetutcolorClassConfiguration() {
+        Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<utcolor> configuration = new Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<utcolor>();
+        configuration.MapType(x => new { }).WithConcurencyControl(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed).ToTable("utcolor");
+        return configuration;
+    }
+
+    private void PrepareutcolorPropertyConfigurations(Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<utcolor> configuration) {
+        Telerik.OpenAccess.Metadata.Fluent.FluentPrecisionConfigurationExtensions.HasScale(Telerik.OpenAccess.Metadata.Fluent.FluentPrecisionConfigurationExtensions.HasPrecision(Telerik.OpenAccess.Metadata.Fluent.FluentColumnConfigurationExtensions.HasColumnType(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.IsNotNullable(Telerik.OpenAccess.Metadata.Fluent.FluentColumnConfigurationExtensions.ToColumn(Telerik.OpenAccess.Metadata.Fluent.FluentDataAccessKindConfigurationExtensions.WithDataAccessKind(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.HasFieldName(Telerik.OpenAccess.Metadata.Fluent.FluentIdentityConfigurationExtensions.IsIdentity(configuration.HasProperty(x => x.colorid), Telerik.OpenAccess.Metadata.KeyGenerator.Autoinc), "_colorid"), Telerik.OpenAccess.DataAccessKind.ReadWrite), "colorid")), "int"), 0), 0);
+        Telerik.OpenAccess.Metadata.Fluent.FluentLengthConfigurationExtensions.HasLength(Telerik.OpenAccess.Metadata.Fluent.FluentColumnConfigurationExtensions.HasColumnType(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.IsNullable(Telerik.OpenAccess.Metadata.Fluent.FluentColumnConfigurationExtensions.ToColumn(Telerik.OpenAccess.Metadata.Fluent.FluentDataAccessKindConfigurationExtensions.WithDataAccessKind(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.HasFieldName(configuration.HasProperty(x => x.colorname), "_colorname"), Telerik.OpenAccess.DataAccessKind.ReadWrite), "colorname")), "nvarchar"), 30);
+        Telerik.OpenAccess.Metadata.Fluent.FluentPrecisionConfigurationExtensions.HasPrecision(Telerik.OpenAccess.Metadata.Fluent.FluentColumnConfigurationExtensions.HasColumnType(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.IsNullable(Telerik.OpenAccess.Metadata.Fluent.FluentColumnConfigurationExtensions.ToColumn(Telerik.OpenAccess.Metadata.Fluent.FluentDataAccessKindConfigurationExtensions.WithDataAccessKind(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.HasFieldName(configuration.HasProperty(x => x.type), "_type"), Telerik.OpenAccess.DataAccessKind.ReadWrite), "type")), "nvarchar"), 1);
+        Telerik.OpenAccess.Metadata.Fluent.FluentLengthConfigurationExtensions.HasLength(Telerik.OpenAccess.Metadata.Fluent.FluentColumnConfigurationExtensions.HasColumnType(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.IsNullable(Telerik.OpenAccess.Metadata.Fluent.FluentColumnConfigurationExtensions.ToColumn(Telerik.OpenAccess.Metadata.Fluent.FluentDataAccessKindConfigurationExtensions.WithDataAccessKind(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.HasFieldName(configuration.HasProperty(x => x.color), "_color"), Telerik.OpenAccess.DataAccessKind.ReadWrite), "color")), "nvarchar"), 30);
+        Telerik.OpenAccess.Metadata.Fluent.FluentPrecisionConfigurationExtensions.HasScale(Telerik.OpenAccess.Metadata.Fluent.FluentPrecisionConfigurationExtensions.HasPrecision(Telerik.OpenAccess.Metadata.Fluent.FluentColumnConfigurationExtensions.HasColumnType(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.IsNotNullable(Telerik.OpenAccess.Metadata.Fluent.FluentColumnConfigurationExtensions.ToColumn(Telerik.OpenAccess.Metadata.Fluent.FluentDataAccessKindConfigurationExtensions.WithDataAccessKind(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.HasFieldName(configuration.HasProperty(x => x.red), "_red"), Telerik.OpenAccess.DataAccessKind.ReadWrite), "red")), "int"), 0), 0);
+        Telerik.OpenAccess.Metadata.Fluent.FluentPrecisionConfigurationExtensions.HasScale(Telerik.OpenAccess.Metadata.Fluent.FluentPrecisionConfigurationExtensions.HasPrecision(Telerik.OpenAccess.Metadata.Fluent.FluentColumnConfigurationExtensions.HasColumnType(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.IsNotNullable(Telerik.OpenAccess.Metadata.Fluent.FluentColumnConfigurationExtensions.ToColumn(Telerik.OpenAccess.Metadata.Fluent.FluentDataAccessKindConfigurationExtensions.WithDataAccessKind(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.HasFieldName(configuration.HasProperty(x => x.green), "_green"), Telerik.OpenAccess.DataAccessKind.ReadWrite), "green")), "int"), 0), 0);
+        Telerik.OpenAccess.Metadata.Fluent.FluentPrecisionConfigurationExtensions.HasScale(Telerik.OpenAccess.Metadata.Fluent.FluentPrecisionConfigurationExtensions.HasPrecision(Telerik.OpenAccess.Metadata.Fluent.FluentColumnConfigurationExtensions.HasColumnType(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.IsNotNullable(Telerik.OpenAccess.Metadata.Fluent.FluentColumnConfigurationExtensions.ToColumn(Telerik.OpenAccess.Metadata.Fluent.FluentDataAccessKindConfigurationExtensions.WithDataAccessKind(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.HasFieldName(configuration.HasProperty(x => x.blue), "_blue"), Telerik.OpenAccess.DataAccessKind.ReadWrite), "blue")), "int"), 0), 0);
+        Telerik.OpenAccess.Metadata.Fluent.FluentIdentityConfigurationExtensions.HasDefaultValue(Telerik.OpenAccess.Metadata.Fluent.FluentPrecisionConfigurationExtensions.HasScale(Telerik.OpenAccess.Metadata.Fluent.FluentPrecisionConfigurationExtensions.HasPrecision(Telerik.OpenAccess.Metadata.Fluent.FluentColumnConfigurationExtensions.HasColumnType(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.IsNotNullable(Telerik.OpenAccess.Metadata.Fluent.FluentColumnConfigurationExtensions.ToColumn(Telerik.OpenAccess.Metadata.Fluent.FluentDataAccessKindConfigurationExtensions.WithDataAccessKind(Telerik.OpenAccess.Metadata.Fluent.FluentCommonConfigurationExtensions.HasFieldName(configuration.HasProperty(x => x.utblock), "_utblock"), Telerik.OpenAccess.DataAccessKind.ReadWrite), "utblock")), "bit"), 0), 0));
+    }
+
+    private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<utcompany> GetutcompanyMappingConfiguration() {
+        Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<utcompany> me = this.GetutcompanyClassConfiguration();
+        this.PrepareutcompanyPropertyConfigurations(me);
+        return me;
+    }
+
+    private Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<utcompany> GetutcompanyClassConfiguration() {
+        Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<utcompany> configuration = new Telerik.OpenAccess.Metadata.Fluent.MappingConfiguration<utcompany>();
+        configuration.MapType(x => new { }).WithConcurencyControl(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed).ToTable("utcompany");
+        return configuration;
+    }
+}
+}

@@ -1,0 +1,9 @@
+namespace UT.Model
+{
+    public static class RegisterObjects
+    {
+        public static void Run()
+        {
+        }
+    }
+}
