@@ -4,10 +4,9 @@ using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.Linq.Expressions;
-using DRAVALIN.Model;
 
 
-namespace DRAVALIN.Models
+namespace UT.Models
 {
     /// <summary>
     /// Implements the Fluent API support in OpenAccess ORM. This API enables you to provide metadata to the ORM

@@ -3,9 +3,9 @@ using ESS.ServiceCommon;
 using Newtonsoft.Json;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI.dataobjects;
-namespace DRAVALIN.Models
+namespace UT.Models
 {
-    public class utdocsubtypemsgconfigdtl : IModalBase
+    public class utdocsubtypemsgconfigdtl : IModalBase, IStaticModalBase
     {
         #region Fields
         private int _Id;

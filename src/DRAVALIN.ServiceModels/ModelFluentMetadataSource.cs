@@ -4,7 +4,7 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-namespace DRAVALIN.Models
+namespace UT.Models
 {
 	public partial class ModelFluentMetadataSource: FluentMetadataSource
     {

@@ -1,4 +1,4 @@
-namespace DRAVALIN.Models {
+namespace UT.Models {
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Data.Common;
@@ -6,15 +6,15 @@ namespace DRAVALIN.Models {
     using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
     public partial class ModelFluentMetadataSource : FluentMetadataSource {
-        private MappingConfiguration<DRAVALIN.Models.utsubreport> GetutsubreportMappingConfiguration() {
+        private MappingConfiguration<UT.Models.utsubreport> GetutsubreportMappingConfiguration() {
             var mapping = this.GetutsubreportClassConfiguration();
             this.PrepareutsubreportPropertyConfigurations(mapping);
             this.PrepareutsubreportAssociationConfigurations(mapping);
             return mapping;
         }
         
-        private MappingConfiguration<DRAVALIN.Models.utsubreport> GetutsubreportClassConfiguration() {
-            MappingConfiguration<DRAVALIN.Models.utsubreport> mapping = new MappingConfiguration<DRAVALIN.Models.utsubreport>();
+        private MappingConfiguration<UT.Models.utsubreport> GetutsubreportClassConfiguration() {
+            MappingConfiguration<UT.Models.utsubreport> mapping = new MappingConfiguration<UT.Models.utsubreport>();
             mapping.MapType(x => new { }).WithConcurencyControl(OptimisticConcurrencyControlStrategy.Changed).ToTable("utsubreport");
             return mapping;
         }

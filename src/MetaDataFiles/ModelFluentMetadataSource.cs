@@ -2,7 +2,7 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-namespace DRAVALIN.Models
+namespace UT.Models
 {
     //Helper class
     public partial class ModelFluentMetadataSource : FluentMetadataSource

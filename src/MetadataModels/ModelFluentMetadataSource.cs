@@ -1,4 +1,5 @@
-namespace DRAVALIN.Models
+using Telerik.OpenAccess.Metadata.Fluent;
+namespace UT.Models
 {
 	public partial class ModelFluentMetadataSource
 	{

@@ -3,9 +3,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace DRAVALIN.Models
+namespace UT.Models
 {
-    public class utsessionhdr : IModalBase
+    public class utsessionhdr : IModalBase, IStaticModalBase
     {
         private int _sessionid;
         private int _userid;

@@ -3,7 +3,7 @@ namespace UT.Models {
     using System.Linq;
     using System.Collections.Generic;
     
-    public class utdocsubtypeassign : TELVILIO.ServiceCommon.IModalBase, TELVILIO.ServiceCommon.IStaticModalBase, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
+    public class utdocsubtypeassign : ESS.ServiceCommon.IModalBase, ESS.ServiceCommon.IStaticModalBase, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
         
         private int _Id;
         
@@ -476,7 +476,7 @@ namespace UT.Models {
             }
         }
         
-        public void Map(TELVILIO.ServiceCommon.IStaticModalBase model, bool mapUtFields = false) {
+        public void Map(ESS.ServiceCommon.IStaticModalBase model, bool mapUtFields = false) {
             global::UT.Models.utdocsubtypeassign objM = (global::UT.Models.utdocsubtypeassign)model;
             objM.Id = this.Id;
             objM.appid = this.appid;

@@ -5,7 +5,7 @@ namespace UT.Models
 	using Telerik.OpenAccess.Metadata.Fluent;
 	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-	public class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
+	public partial class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource
 	{
 
 #region Fluent API Configuration

@@ -1,3 +1,4 @@
+using Telerik.OpenAccess.Metadata;
 namespace UT.Models
 {
     #region fluent api

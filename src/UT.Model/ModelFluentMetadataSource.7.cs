@@ -1,3 +1,4 @@
+using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;

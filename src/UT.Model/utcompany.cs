@@ -7,7 +7,7 @@ using Telerik.OpenAccess.Metadata.Fluent;
 
 namespace UT.Models
 {
-    public class utcompany : IModalBase, IStaticModalBase
+    public partial class utcompany : IModalBase, IStaticModalBase
     {
         public int companyid { get; set; }
 

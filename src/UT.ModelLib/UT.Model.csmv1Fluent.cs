@@ -6,7 +6,7 @@ namespace UT.Models
 	using Telerik.OpenAccess.Metadata.Fluent;
 	
 
-	public class ModelFluentMetadataSource : FluentMetadataSource
+	public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
     	private void PrepareutinstancePropertyConfigurations(MappingConfiguration<utinstance> configuration)
 		{

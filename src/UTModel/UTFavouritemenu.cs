@@ -4,9 +4,9 @@ using Newtonsoft.Json;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.FetchOptimization;
 
-namespace DRAVALIN.Models
+namespace UT.Models
 {
-    public class UTFavouritemenu : IModalBase
+    public class UTFavouritemenu : IModalBase, IStaticModalBase
     {
         private int _Id;
         private System.Nullable<int> _userid;

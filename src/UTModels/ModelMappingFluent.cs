@@ -1,3 +1,4 @@
+using Telerik.OpenAccess.Metadata.Fluent;
 #pragma warning disable 1591
 
 namespace UT.Models {

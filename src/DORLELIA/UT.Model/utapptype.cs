@@ -6,7 +6,6 @@ using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Linq;
 
 using Newtonsoft.Json;
 

@@ -5,7 +5,7 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-namespace DRAVALIN.Models
+namespace UT.Models
 {
     /// <summary>
     /// Fluent API metadata source class that can be used to generate metadata when the application starts

@@ -3,9 +3,9 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using DRAVALIN.Models;
+using UT.Models;
 
-namespace DRAVALIN.Models {
+namespace UT.Models {
 	public partial class ModelFluentMetadataSource : FluentMetadataSource {
 
 		private void PrepareutdatalogAssociationConfigurations(MappingConfiguration<utdatalog> configuration) {

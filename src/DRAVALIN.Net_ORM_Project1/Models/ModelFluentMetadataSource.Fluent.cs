@@ -1,8 +1,7 @@
 using Telerik.OpenAccess.Metadata.Fluent;
-using ESS.Services.Common.ServiceModel;
 using Newtonsoft.Json;
 
-namespace DRAVALIN.Models
+namespace UT.Models
 {
 public partial class ModelFluentMetadataSource : FluentMetadataSource
 {

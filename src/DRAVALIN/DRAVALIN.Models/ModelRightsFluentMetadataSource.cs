@@ -1,8 +1,8 @@
-using DRAVALIN.Models;
+using UT.Models;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-namespace DRAVALIN.Models
+namespace UT.Models
 {
     public partial class ModelFluentMetadataSource
     {

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace DRAVALIN.Models {
+namespace UT.Models {
     using System.Linq.Expressions;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;

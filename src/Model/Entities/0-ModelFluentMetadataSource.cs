@@ -1,9 +1,6 @@
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Metadata;
-using ESS.Shared.Entity;
-using ESS.Shared.Entity.Attributes;
-using ESS.Shared.Entity.Context;
 
 
 namespace UT.Models

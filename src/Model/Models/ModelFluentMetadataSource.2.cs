@@ -3,7 +3,7 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
-namespace DRAVALIN.Models {
+namespace UT.Models {
     public partial class ModelFluentMetadataSource : FluentMetadataSource {
         #region utlisterconfighdr
         private void PrepareutlisterconfighdrAssociationConfigurations(MappingConfiguration<utlisterconfighdr> configuration) {

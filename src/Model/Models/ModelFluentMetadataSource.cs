@@ -6,7 +6,7 @@ using Telerik.OpenAccess.Metadata.Relational;
 using Telerik.OpenAccess;
 using System.Data.Common;
 
-namespace DRAVALIN.Models
+namespace UT.Models
 {
         public partial class ModelFluentMetadataSource : FluentMetadataSource
         {

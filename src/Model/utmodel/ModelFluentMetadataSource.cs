@@ -2,10 +2,10 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using DRAVALIN.Models;
+using UT.Models;
 using System.Linq.Expressions;
 
-namespace DRAVALIN.Models {
+namespace UT.Models {
     public partial class ModelFluentMetadataSource : FluentMetadataSource {
         private void PrepareutnumberlogAssociationConfigurations ( MappingConfiguration<utnumberlog> configuration ){
         	configuration.HasAssociation<utnumberhdr> ( x=>x.utnumberhdr ).HasFieldName("_utnumberhdr").WithOpposite ( x => x.utnumberlogs ).ToColumn("transid").HasConstraint ( (x,y) => x.transid == y.Id ).WithDataAccessKind(DataAccessKind.ReadWrite);;

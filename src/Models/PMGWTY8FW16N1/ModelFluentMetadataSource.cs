@@ -1,7 +1,6 @@
 namespace UT.Models {
 	using System.Linq.Expressions;
 	using Telerik.OpenAccess;
-	using Telerik.OpenAccess.Exceptions;
 	using Telerik.OpenAccess.Query;
 	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.Metadata;

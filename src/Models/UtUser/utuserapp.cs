@@ -7,7 +7,7 @@ namespace UT.Models
     /// <summary>
     /// Class represents Row of utuserapp
     /// </summary>
-	public class utuserapp : IModalBase
+	public class utuserapp : IModalBase, IStaticModalBase
 	{
         private int _userappid;
         private int? _appid;

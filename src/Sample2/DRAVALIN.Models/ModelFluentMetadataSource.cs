@@ -5,7 +5,7 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 
 
-namespace DRAVALIN.Models
+namespace UT.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

@@ -1,3 +1,4 @@
+using Telerik.OpenAccess.Metadata.Fluent;
 namespace UT.Models {
 	#pragma warning disable 1591
 	

@@ -1,14 +1,12 @@
 using System.Linq.Expressions;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Core;
 using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Legacy;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.Metadata;
 
 
-namespace DRAVALIN.Models
+namespace UT.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

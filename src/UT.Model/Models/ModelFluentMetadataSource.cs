@@ -9,7 +9,7 @@ using UT.Model;
 using Telerik.OpenAccess.SPI;
 namespace UT.Models
 {
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         private void PrepareutappmediumdtlAssociationConfigurations(
             MappingConfiguration<utappmediumdtl> configuration)

@@ -5,7 +5,7 @@ namespace UT.Models
 	    using Telerik.OpenAccess.Metadata.Fluent;
 	    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 		using UT.Models;
-	public class ModelFluentMetadataSource : FluentMetadataSource
+	public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
 		private void PrepareutuserentPropertyConfigurations(MappingConfiguration<utuserent> configuration)
 		{

@@ -5,7 +5,7 @@ using Telerik.OpenAccess.Metadata.Fluent;
 
 namespace UT.Models
 {
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         private void PrepareutnumberlogPropertyConfigurations(MappingConfiguration<UT.Models.utnumberlog> configuration)
         {

@@ -5,7 +5,7 @@ namespace UT.Models
 	using ESS.ServiceCommon;
 	using Newtonsoft.Json;
 
-	public class utcliententitysubdtl : IModalBase
+	public class utcliententitysubdtl : IModalBase, IStaticModalBase
 	{ 
 	public utcliententitysubdtl()
 	{ }

@@ -5,7 +5,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace UT.Models
 {
-    public class ModelFluentMetadataSource : FluentMetadataSource 
+    public partial class ModelFluentMetadataSource : FluentMetadataSource 
     {
         private void PrepareuttoolbarsyncvaluePropertyConfigurations(MappingConfiguration<uttoolbarsyncvalue> configuration)
         {

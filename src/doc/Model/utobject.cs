@@ -1,6 +1,6 @@
 namespace UT.Models
 {
-    using TELVILIO.ServiceCommon;
+    using ESS.ServiceCommon;
     using Newtonsoft.Json;
     using System;
     using System.Collections.Generic;

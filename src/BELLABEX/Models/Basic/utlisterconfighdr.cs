@@ -8,7 +8,7 @@ using Newtonsoft.Json;
 
 namespace UT.Models
 {
-    public class utlisterconfighdr : IModalBase
+    public class utlisterconfighdr : IModalBase, IStaticModalBase
     {
         public int Id { get; set; }
         public string code { get; set; }

@@ -3,7 +3,7 @@ using Newtonsoft.Json;
 
 namespace UT.Models
 {
-    public class utnumberlog : ESS.ServiceCommon.IModalBase
+    public class utnumberlog : ESS.ServiceCommon.IModalBase, ESS.ServiceCommon.IStaticModalBase
     {
         public int Id { get; set; }
         public int? transid { get; set; }

@@ -7,7 +7,7 @@ using ESS.ServiceCommon;
 using Newtonsoft.Json;
 using System.Collections;
 
-namespace DRAVALIN.Models
+namespace UT.Models
 {
     public class Country : IModalBase, IStaticModalBase
     {

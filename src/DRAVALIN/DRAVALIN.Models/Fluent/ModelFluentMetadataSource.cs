@@ -1,8 +1,8 @@
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using DRAVALIN.Models;
+using UT.Models;
 
-namespace DRAVALIN.Models
+namespace UT.Models
 {
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

@@ -4,7 +4,7 @@ using Telerik.OpenAccess.Metadata.Fluent;
 
 namespace UT.Models
 {
-	public class ModelFluentMetadataSource: FluentMetadataSource
+	public partial class ModelFluentMetadataSource: FluentMetadataSource
 	{
         private void PrepareutappmediumdtlPropertyConfigurations(MappingConfiguration<utappmediumdtl> configuration)
 		{

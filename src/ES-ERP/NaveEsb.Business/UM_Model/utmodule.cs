@@ -6,7 +6,7 @@ namespace UT.Models
 	using ESS.ServiceCommon;
 	using Telerik.OpenAccess;
 	
-	public class utmodule : IModalBase, IStaticModalBase
+	public partial class utmodule : IModalBase, IStaticModalBase
 	{
 		#region Primitive Properties
 		

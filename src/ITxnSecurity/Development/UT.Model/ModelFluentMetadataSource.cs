@@ -1,12 +1,10 @@
 namespace UT.Models
 {
-    using ESS.SERVICES.CONTRACT;
     using System.Linq.Expressions;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
     using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-    using Telerik.OpenAccess.Metadata.Fluent.Mapping;
 
     public partial class ModelFluentMetadataSource : FluentMetadataSource
     {

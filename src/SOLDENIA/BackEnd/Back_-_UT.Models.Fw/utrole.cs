@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.PluginQueries;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Telerik.OpenAccess.Metadata;

@@ -1,4 +1,4 @@
-namespace DRAVALIN.Models {
+namespace UT.Models {
     
     using System;
     

@@ -4,7 +4,7 @@ using Telerik.OpenAccess;
 using ESS.ServiceCommon;
 using Newtonsoft.Json;
 
-namespace DRAVALIN.Models{
+namespace UT.Models{
 	public class Utsmsconfig : IModalBase, IStaticModalBase, IClientEntity
 	{
 		private int _Id;

@@ -8,7 +8,7 @@ namespace UT.Models
     using System.Data.SqlTypes;
     using System.Linq.Expressions;
 
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         private void PrepareutsitePropertyConfigurations(MappingConfiguration<utsite> configuration)
         {

@@ -8,7 +8,7 @@ using ESS.ServiceCommon;
 
 namespace UT.Models
 {
-	public class utapp : IModalBase, IStaticModalBase
+	public partial class utapp : IModalBase, IStaticModalBase
 	{
 
 		public utapp()

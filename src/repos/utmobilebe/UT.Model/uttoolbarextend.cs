@@ -3,7 +3,6 @@ namespace UT.Models
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using UT.Models.Context;
 	using ESS.ServiceCommon;
 	using Newtonsoft.Json;
 	

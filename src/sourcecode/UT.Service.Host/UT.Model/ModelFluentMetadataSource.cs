@@ -2,7 +2,7 @@ using Telerik.OpenAccess.Metadata.Fluent;
 
 namespace UT.Models
 {
-	public class ModelFluentMetadataSource : FluentMetadataSource
+	public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{ 
 		private void PrepareutrolePropertyConfigurations(MappingConfiguration<utrole> configuration)
 		{

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace UT.Models
 {
-    public class State : IModalBase
+    public class State : IModalBase, IStaticModalBase
     {
         #region generated properties
         [Newtonsoft.Json.JsonIgnore]

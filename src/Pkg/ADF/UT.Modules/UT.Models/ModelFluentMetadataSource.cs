@@ -1,6 +1,5 @@
 namespace UT.Models
 {
-    using ESS.Framework.Data.DbSchema;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;

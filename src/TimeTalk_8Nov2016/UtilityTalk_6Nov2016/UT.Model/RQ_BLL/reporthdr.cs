@@ -1,3 +1,4 @@
+using Telerik.OpenAccess.Metadata.Fluent;
 namespace UT.Models
 {
     public partial class ModelFluentMetadataSource : Telerik.OpenAccess.Metadata.Fluent.FluentMetadataSource

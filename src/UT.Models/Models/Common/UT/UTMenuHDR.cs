@@ -1,4 +1,4 @@
-using TELVILIO.ServiceCommon;
+using ESS.ServiceCommon;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace UT.Models
 {
-    public class utmenuhdr : IModalBase
+    public class utmenuhdr : IModalBase, IStaticModalBase
     {
         public int menuhdrid {get; set;}
         public Nullable<int> appid {get; set;}

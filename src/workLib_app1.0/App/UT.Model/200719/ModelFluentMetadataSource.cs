@@ -5,7 +5,7 @@ using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace UT.Models
 {
-	public class ModelFluentMetadataSource : FluentMetadataSource
+	public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{
 		#region regular
 		private void PrepareutroledtlPropertyConfigurations(MappingConfiguration<utroledtl> configuration)

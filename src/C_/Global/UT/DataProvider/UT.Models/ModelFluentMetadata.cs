@@ -8,7 +8,7 @@ namespace UT.Models
 {
     #region User defined
 
-    public class ModelFluentMetadataSource : FluentMetadataSource
+    public partial class ModelFluentMetadataSource : FluentMetadataSource
     {
         private void PrepareutblockrecordPropertyConfigurations(MappingConfiguration<utblockrecord> configuration)
         {

@@ -4,7 +4,7 @@ namespace UT.Models
     using ESS.ServiceCommon;
     using Newtonsoft.Json;
 
-    public class utversion : IModalBase
+    public class utversion : IModalBase, IStaticModalBase
     {
         public int versionid {get;set;}
         public string appversion {get;set;}

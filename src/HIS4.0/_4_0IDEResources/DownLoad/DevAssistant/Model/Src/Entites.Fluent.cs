@@ -3,8 +3,7 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Metadata.Fluent.Generation;
-namespace DRAVALIN.Models
+namespace UT.Models
 {
 	public partial class ModelFluentMetadataSource : FluentMetadataSource
 	{
