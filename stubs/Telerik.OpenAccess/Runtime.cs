@@ -140,15 +140,13 @@ namespace Telerik.OpenAccess.RT
 
 namespace Telerik.OpenAccess.RT.OID
 {
-    /// <summary>The identity of an instance whose key is one int.</summary>
+    /// <summary>The identity of an instance of the given type whose key is one int.</summary>
     public class IntIdentity : IObjectId
     {
-        private readonly Type type;
         private readonly int key;
 
         public IntIdentity(Type type, int key)
         {
-            this.type = type;
             this.key = key;
         }
 
