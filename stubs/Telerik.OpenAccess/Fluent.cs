@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using Telerik.OpenAccess.Metadata;
 
 namespace Telerik.OpenAccess.Metadata.Fluent
 {
@@ -49,7 +48,6 @@ namespace Telerik.OpenAccess.Metadata.Fluent
         public IList<PropertyConfiguration> Properties { get; private set; }
 
         public IList<NavigationPropertyConfiguration> Associations { get; private set; }
-
     }
 
     /// <summary>The mapping of the class T.</summary>
